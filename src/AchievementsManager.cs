@@ -1,0 +1,9 @@
+public static class AchievementsManager
+{
+    public static int Gold { get; private set; }
+
+    public static void AddGold(int amount)
+    {
+        Gold += amount;
+    }
+}
