@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public class AdsManager
 {
-    public static readonly AdsManager Instance = new AdsManager();
+    public static readonly AdsManager Instance = new();
 
     public enum AdType { Banner, Interstitial }
 

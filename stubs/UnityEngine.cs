@@ -26,7 +26,7 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        public Transform transform { get; } = new Transform();
+        public Transform transform { get; } = new();
 
         public T AddComponent<T>() where T : Component, new()
         {
@@ -45,10 +45,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : Component => (T)live.Find(c => c is T && c.gameObject == gameObject);
 
-        public void SendMessage(string name)
-        {
-            GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
-        }
+        public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
     }
 
     public class Transform
