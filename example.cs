@@ -3,7 +3,7 @@
 using UnityEngine;
 
 new GameObject().AddComponent<ShopListener>();
-Shop.Buy(new ShopItem { id = "Gold1", name = "Gold", buyCount = 10, maxCount = 100 });
+Shop.Buy(new ShopItem { id = "Gold1", buyCount = 10 });
 System.Console.WriteLine("Gold: " + AchievementsManager.Gold);
 
 var first = new GameObject();
